@@ -2,18 +2,14 @@ using AutoMapper;
 using BLL.Workflow._IAppServices;
 using BLL.Workflow._IAppServices.AdministrativeRequests;
 using CommonModelsPA;
-using CommonModelsPA.ExceptionHandling;
 using CommonModelsPA.WorkFlow;
 using DAL.Workflow._IRepositories.AdministrativeRequests;
 using Models.Workflow.AdministrativeRequests.Dto;
-using Models.Workflow.AdministrativeRequests.SpecializedModels;
-using Models.Workflow.Common;
 using Models.Workflow.Records;
 using SST.ArchitectureBase.Generic;
 using SST.ArchitectureBase.Helpers;
 using SST.ExtensionMethods;
 using SST.ExtensionMethods.Paging;
-using SST.ExtensionMethods.ResultExtensions;
 using SST.ExtensionMethods.Sorting;
 using System;
 using System.Threading.Tasks;
@@ -22,6 +18,13 @@ namespace BLL.Workflow.AppServices.AdministrativeRequests
 {
 	public partial class OverTimeRequestAppService : WFCommonRequestFunctions, IOverTimeRequestAppService, ILogData, ISendMailData
 	{
+		private readonly IOverTimeRequestRepository _overTimeRequestRepository;
+
+		public OverTimeRequestAppService(IOverTimeRequestRepository overTimeRequestRepository)
+		{
+			_overTimeRequestRepository = overTimeRequestRepository;
+		}
+
 		/// <summary>
 		/// Returns one grid page of overtime requests; filterExp and sortExp are applied as given,
 		/// so their syntax must match what Filter and SortByFieldName accept.

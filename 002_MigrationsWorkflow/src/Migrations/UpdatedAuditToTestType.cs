@@ -9,5 +9,12 @@ namespace Migrations.Workflow.Migrations
     [Migration("20221213100754_UpdatedAuditToTestType")]
     public partial class UpdatedAuditToTestType : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -1,0 +1,9 @@
+using Models.Workflow.Records;
+using SST.ArchitectureBase.Generic;
+
+namespace DAL.Workflow._IRepositories.AdministrativeRequests
+{
+	public interface IOverTimeRequestRepository : IGenericRepository<OverTimeRequest>
+	{
+	}
+}
